@@ -11,6 +11,11 @@ using System.Threading;
 namespace GeneXus.Programs {
    public class iniciarambiente2 : GXProcedure
    {
+      public static void Main( string[] args )
+      {
+         new iniciarambiente2().execute( Convert.ToInt64( args[0])) ;
+      }
+
       public iniciarambiente2( )
       {
          context = new GxContext( ) ;
