@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Programs;
 using Microsoft.Data.Sqlite;
 using Xunit;
@@ -61,5 +64,38 @@ public class IniciarAmbiente2Tests
 
       Assert.Throws<SqliteException>( () => iniciarambiente2.Main( new[] { "1" }));
       Assert.Equal( 0L, Scalar( db, "SELECT COUNT(*) FROM Empresa"));
+   }
+
+   [Fact]
+   public void CallerContextKeepsItsDataStoreAndReadsGxErr( )
+   {
+      string db = FreshDatabase();
+      GxContext context = new GxContext();
+      DataStoreUtil.LoadDataStores( context);
+
+      new iniciarambiente2( context).execute( 3);
+      Assert.Equal( 0, context.Gx_err);
+      Assert.Equal( 16L, Scalar( db, "SELECT COUNT(*) FROM EmpresaParametros WHERE EmpresaId = 3"));
+
+      new iniciarambiente2( context).execute( 3);
+      Assert.Equal( 1, context.Gx_err);
+   }
+
+   [Fact]
+   public void SubmittedRunWritesToTheCallersDatabase( )
+   {
+      string db = FreshDatabase();
+      GxContext context = new GxContext();
+      DataStoreUtil.LoadDataStores( context);
+      string other = FreshDatabase();
+
+      new iniciarambiente2( context).executeSubmit( 4);
+      DateTime limit = DateTime.Now.AddSeconds( 20);
+      while ( (long)Scalar( db, "SELECT COUNT(*) FROM EmpresaParametros WHERE EmpresaId = 4") < 16 && DateTime.Now < limit )
+      {
+         Thread.Sleep( 50);
+      }
+      Assert.Equal( "4|16", Scalar( db, "SELECT MIN(EmpresaId) || '|' || (SELECT COUNT(*) FROM EmpresaParametros WHERE EmpresaId = 4) FROM Empresa"));
+      Assert.Equal( 0L, Scalar( other, "SELECT COUNT(*) FROM Empresa"));
    }
 }
