@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
             Gx_emsg = "";
          }
          A162ParametroCode = "DIR_RESPALDO_SOBRESYREPORTES";
-         A163ParametroValor = "c:\\FacturacionElectronica\\anexos\\";
+         A163ParametroValor = "c:\\FacturacionElectronica\\respaldo\\";
          /* Using cursor P001L16 */
          pr_default.execute(14, new Object[] {A162ParametroCode, A163ParametroValor});
          pr_default.close(14);

@@ -39,7 +39,7 @@ public class IniciarAmbiente2Tests
       Assert.Equal( 1L, Scalar( db, "SELECT COUNT(*) FROM IVA WHERE IvaFecha = '2011-10-01' AND IvaTasaBasica = 22.0 AND IvaTasaMinima = 10.0"));
       Assert.Equal( 1L, Scalar( db, "SELECT COUNT(*) FROM UnidadesIndexadas WHERE UIFechaCotizacion = '2015-12-31' AND UIMontoCotizacion = 2.9632"));
       Assert.Equal( 39L, Scalar( db, "SELECT COUNT(*) FROM Parametros"));
-      Assert.Equal( "c:\\FacturacionElectronica\\anexos\\", Scalar( db, "SELECT ParametroValor FROM Parametros WHERE ParametroCode = 'DIR_RESPALDO_SOBRESYREPORTES'"));
+      Assert.Equal( "c:\\FacturacionElectronica\\respaldo\\", Scalar( db, "SELECT ParametroValor FROM Parametros WHERE ParametroCode = 'DIR_RESPALDO_SOBRESYREPORTES'"));
       Assert.Equal( "16|localhost/FacturacionElectronica|0.1",
          Scalar( db, "SELECT COUNT(*) || '|' || MAX(CASE EmpresaParametroCode WHEN 'APP_BASEURL' THEN EmpresaParametroValor END) || '|' || MAX(CASE EmpresaParametroCode WHEN 'REDONDEOMNTNF' THEN EmpresaParametroValor END) FROM EmpresaParametros WHERE EmpresaId = 1"));
    }
