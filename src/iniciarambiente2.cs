@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             A380EmpresaEmiteRemitos = false;
             A379EmpresaEmiteResguardo = false;
             A381EmpresaEmiteTickets = true;
-            A262EmpresaEnviarResumenParcial = (short)(Convert.ToInt16(true));
+            A262EmpresaEnviarResumenParcial = Convert.ToInt16(true);
             A173EmpresaGiro = "";
             A323EmpresaInstalacionID = "";
             A325EmpresaInstalacionSobreIdIni = 0;
@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
             if ( (pr_default.getStatus(1) == 1) )
             {
                context.Gx_err = 1;
-               Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+               Gx_emsg = context.GetMessage( "GXM_noupdate", "");
             }
             else
             {
@@ -158,7 +158,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(2) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(3) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(4) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(5) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(6) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(7) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -255,7 +255,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(8) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(9) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(10) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(11) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(12) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -335,7 +335,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(13) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(14) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(15) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(16) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(17) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(18) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -431,7 +431,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(19) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(20) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(21) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -479,7 +479,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(22) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -495,7 +495,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(23) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(24) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(25) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -543,7 +543,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(26) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -559,7 +559,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(27) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(28) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -591,7 +591,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(29) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -607,7 +607,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(30) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -623,7 +623,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(31) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -639,7 +639,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(32) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -655,7 +655,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(33) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -671,7 +671,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(34) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -687,7 +687,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(35) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -703,7 +703,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(36) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -719,7 +719,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(37) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -735,7 +735,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(38) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -751,7 +751,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(39) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -767,7 +767,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(40) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -783,7 +783,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(41) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -799,7 +799,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(42) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -815,7 +815,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(43) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -831,7 +831,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(44) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -847,7 +847,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(45) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -863,7 +863,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(46) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -880,7 +880,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(47) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -897,7 +897,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(48) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -914,7 +914,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(49) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -931,7 +931,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(50) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -948,7 +948,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(51) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -965,7 +965,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(52) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -982,7 +982,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(53) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -999,7 +999,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(54) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1015,7 +1015,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(55) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1031,7 +1031,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(56) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1047,7 +1047,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(57) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1063,7 +1063,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(58) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1079,7 +1079,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(59) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1095,7 +1095,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(60) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -1111,7 +1111,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(61) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
