@@ -508,8 +508,7 @@ namespace GeneXus.Programs {
                            IFieldGetter rslt ,
                            Object[] buf )
 	{
-		int currentCursor = cursor;
-		if ( currentCursor == 0 )
+		if ( cursor == 0 )
 		{
 			((long[]) buf[0])[0] = rslt.getLong(1);
 			return;
