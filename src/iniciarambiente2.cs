@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
       {
          AV11GXLvl1 = 0;
          /* Using cursor P001L2 */
-         pr_default.execute(0);
+         pr_default.execute(0, new Object[] {AV8empresaID});
          while ( (pr_default.getStatus(0) != 101) )
          {
             A1EmpresaId = P001L2_A1EmpresaId[0];
@@ -1381,6 +1381,7 @@ namespace GeneXus.Programs {
        {
           Object[] prmP001L2;
           prmP001L2 = new Object[] {
+          new ParDef("@AV8empresaID",GXType.Int64,10,0)
           };
           Object[] prmP001L3;
           prmP001L3 = new Object[] {
@@ -1742,7 +1743,7 @@ namespace GeneXus.Programs {
           new ParDef("@EmpresaParametroValor",GXType.VarChar,200,0)
           };
           def= new CursorDef[] {
-              new CursorDef("P001L2", "SELECT [EmpresaId] FROM [Empresa] (UPDLOCK)  ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L2,1, GxCacheFrequency.OFF ,false,false )
+              new CursorDef("P001L2", "SELECT [EmpresaId] FROM [Empresa] (UPDLOCK) WHERE [EmpresaId] = @AV8empresaID ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L2,1, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P001L3", "INSERT INTO [Empresa]([EmpresaId], [EmpresaRUC], [EmpresaRazonSocial], [EmpresaComienzoFacturacion], [EmpresaNomComercial], [EmpresaGiro], [EmpresaCorreo], [EmpresaDomicilio], [EmpresaCiudad], [EmpresaDepartamento], [EmpresaCertSubjectName], [EmpresaCorreoUsuario], [EmpresaCorreoPassword], [EmpresaCorreoSecure], [EmpresaCorreoSMTP], [EmpresaCdgDgiSucPrincipal], [EmpresaCorreoPort], [EmpresaCorreoAutenticacion], [EmpresaEnviarResumenParcial], [EmpresaInstalacionID], [EmpresaInstalacionSobreIdIni], [EmpresaLogo], [EmpresaLogo_GXI], [EmpresaCorreoPop3Host], [EmpresaCorreoPop3Port], [EmpresaCertDGIThumbPrint], [EmpresaCertEmpThumbPrint], [EmpresaEmiteResguardo], [EmpresaEmiteRemitos], [EmpresaEmiteTickets], [EmpresaEmiteFacturas], [EmpresaEmiteFacturasExpo], [EmpresaNumeradorFacturasIntern], [EmpresaNumeradorFacturasExtern])  VALUES(@EmpresaId, @EmpresaRUC, @EmpresaRazonSocial, @EmpresaComienzoFacturacion, @EmpresaNomComercial, @EmpresaGiro, @EmpresaCorreo, @EmpresaDomicilio, @EmpresaCiudad, @EmpresaDepartamento, @EmpresaCertSubjectName, @EmpresaCorreoUsuario, @EmpresaCorreoPassword, @EmpresaCorreoSecure, @EmpresaCorreoSMTP, @EmpresaCdgDgiSucPrincipal, @EmpresaCorreoPort, @EmpresaCorreoAutenticacion, @EmpresaEnviarResumenParcial, @EmpresaInstalacionID, @EmpresaInstalacionSobreIdIni, @EmpresaLogo, @EmpresaLogo_GXI, @EmpresaCorreoPop3Host, @EmpresaCorreoPop3Port, @EmpresaCertDGIThumbPrint, @EmpresaCertEmpThumbPrint, @EmpresaEmiteResguardo, @EmpresaEmiteRemitos, @EmpresaEmiteTickets, @EmpresaEmiteFacturas, @EmpresaEmiteFacturasExpo, @EmpresaNumeradorFacturasIntern, @EmpresaNumeradorFacturasExtern)", GxErrorMask.GX_NOMASK,prmP001L3)
              ,new CursorDef("P001L4", "INSERT INTO [IVA]([IvaFecha], [IvaTasaBasica], [IvaTasaMinima])  VALUES(@IvaFecha, @IvaTasaBasica, @IvaTasaMinima)", GxErrorMask.GX_NOMASK,prmP001L4)
              ,new CursorDef("P001L5", "INSERT INTO [UnidadesIndexadas]([UIFechaCotizacion], [UIMontoCotizacion])  VALUES(@UIFechaCotizacion, @UIMontoCotizacion)", GxErrorMask.GX_NOMASK,prmP001L5)

@@ -45,13 +45,13 @@ public class IniciarAmbiente2Tests
    }
 
    [Fact]
-   public void RunWithACompanyThereAddsOnlyItsParameters( )
+   public void RunForASecondCompanyAddsItAndItsParameters( )
    {
       string db = FreshDatabase();
       iniciarambiente2.Main( new[] { "1" });
       iniciarambiente2.Main( new[] { "2" });
 
-      Assert.Equal( "1|1", Scalar( db, "SELECT COUNT(*) || '|' || MIN(EmpresaId) FROM Empresa"));
+      Assert.Equal( "2|1|2", Scalar( db, "SELECT COUNT(*) || '|' || MIN(EmpresaId) || '|' || MAX(EmpresaId) FROM Empresa"));
       Assert.Equal( 16L, Scalar( db, "SELECT COUNT(*) FROM EmpresaParametros WHERE EmpresaId = 2"));
       Assert.Equal( 39L, Scalar( db, "SELECT COUNT(*) FROM Parametros"));
    }

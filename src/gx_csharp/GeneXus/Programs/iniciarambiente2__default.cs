@@ -82,6 +82,7 @@ namespace GeneXus.Programs {
 		{
 			 Object[] prmP001L2;
 			 prmP001L2 = new Object[] {
+			new Object[] {"@AV8empresaID",SqlDbType.Decimal,18,0}
 			};
 			Object[] prmP001L3;
 			prmP001L3 = new Object[] {
@@ -438,7 +439,7 @@ namespace GeneXus.Programs {
 			new Object[] {"@EmpresaParametroValor",SqlDbType.VarChar,500,0}
 			};
 			def= new CursorDef[] {
-				new CursorDef("P001L2", "SELECT [EmpresaId] FROM [Empresa] WITH (NOLOCK) ORDER BY [EmpresaId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L2,1,0,false,true )
+				new CursorDef("P001L2", "SELECT [EmpresaId] FROM [Empresa] WITH (NOLOCK) WHERE [EmpresaId] = @AV8empresaID ORDER BY [EmpresaId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L2,1,0,false,true )
 				,new CursorDef("P001L3", "INSERT INTO [Empresa] ([EmpresaId], [EmpresaRUC], [EmpresaRazonSocial], [EmpresaComienzoFacturacion], [EmpresaNomComercial], [EmpresaGiro], [EmpresaCorreo], [EmpresaDomicilio], [EmpresaCiudad], [EmpresaDepartamento], [EmpresaCertSubjectName], [EmpresaCorreoUsuario], [EmpresaCorreoPassword], [EmpresaCorreoSecure], [EmpresaCorreoSMTP], [EmpresaCdgDgiSucPrincipal], [EmpresaCorreoPort], [EmpresaCorreoAutenticacion], [EmpresaEnviarResumenParcial], [EmpresaInstalacionID], [EmpresaInstalacionSobreIdIni], [EmpresaLogo], [EmpresaLogo_GXI], [EmpresaCorreoPop3Host], [EmpresaCorreoPop3Port], [EmpresaCertDGIThumbPrint], [EmpresaCertEmpThumbPrint], [EmpresaEmiteResguardo], [EmpresaEmiteRemitos], [EmpresaEmiteTickets], [EmpresaEmiteFacturas], [EmpresaEmiteFacturasExpo], [EmpresaNumeradorFacturasIntern], [EmpresaNumeradorFacturasExtern], [EmpresaEmiteRemitosExpo]) VALUES (@EmpresaId, @EmpresaRUC, @EmpresaRazonSocial, @EmpresaComienzoFacturacion, @EmpresaNomComercial, @EmpresaGiro, @EmpresaCorreo, @EmpresaDomicilio, @EmpresaCiudad, @EmpresaDepartamento, @EmpresaCertSubjectName, @EmpresaCorreoUsuario, @EmpresaCorreoPassword, @EmpresaCorreoSecure, @EmpresaCorreoSMTP, @EmpresaCdgDgiSucPrincipal, @EmpresaCorreoPort, @EmpresaCorreoAutenticacion, @EmpresaEnviarResumenParcial, @EmpresaInstalacionID, @EmpresaInstalacionSobreIdIni, @EmpresaLogo, @EmpresaLogo_GXI, @EmpresaCorreoPop3Host, @EmpresaCorreoPop3Port, @EmpresaCertDGIThumbPrint, @EmpresaCertEmpThumbPrint, @EmpresaEmiteResguardo, @EmpresaEmiteRemitos, @EmpresaEmiteTickets, @EmpresaEmiteFacturas, @EmpresaEmiteFacturasExpo, @EmpresaNumeradorFacturasIntern, @EmpresaNumeradorFacturasExtern, convert(bit, 0))", GxErrorMask.GX_NOMASK,prmP001L3)
 				,new CursorDef("P001L4", "INSERT INTO [IVA] ([IvaFecha], [IvaTasaBasica], [IvaTasaMinima]) VALUES (@IvaFecha, @IvaTasaBasica, @IvaTasaMinima)", GxErrorMask.GX_NOMASK,prmP001L4)
 				,new CursorDef("P001L5", "INSERT INTO [UnidadesIndexadas] ([UIFechaCotizacion], [UIMontoCotizacion]) VALUES (@UIFechaCotizacion, @UIMontoCotizacion)", GxErrorMask.GX_NOMASK,prmP001L5)
@@ -521,6 +522,9 @@ namespace GeneXus.Programs {
 	{
 		switch ( cursor )
 		{
+			case 0 :
+				stmt.SetParameter(1, (long)parms[0]);
+				return;
 			case 1 :
 				stmt.SetParameter(1, (long)parms[0]);
 				stmt.SetParameter(2, (long)parms[1]);
